@@ -1,0 +1,9 @@
+namespace DalsaTo.Collada
+{
+    /// <summary>
+    /// Holds no members yet.
+    /// </summary>
+    public class COLLADARepository
+    {
+    }
+}
