@@ -41,6 +41,7 @@ namespace Qubicle.Unite.Editor.Preferences
 		public static void PreferencesGUI() {
 			if(!prefsLoaded) {
 				_texelSize = UnityEditor.EditorPrefs.GetInt("Qubicle.Unite_ImportTexelSize", 1);
+				_edgeBleeding = UnityEditor.EditorPrefs.GetInt("Qubicle.Unite_EdgeBleeding", 1);
 				prefsLoaded = true;
 			}
 

@@ -68,9 +68,9 @@ namespace Qubicle.Unite.Editor.Qb
                 uint matSizeY = br.ReadUInt32();
                 uint matSizeZ = br.ReadUInt32();
 
-                uint posX = br.ReadUInt32();
-                uint posY = br.ReadUInt32();
-                uint posZ = br.ReadUInt32();
+                int posX = br.ReadInt32();
+                int posY = br.ReadInt32();
+                int posZ = br.ReadInt32();
 
                 Vector3 dimensions = new Vector3(matSizeX, matSizeY, matSizeZ);
                 Vector3 position = Vector3.zero;
@@ -106,7 +106,7 @@ namespace Qubicle.Unite.Editor.Qb
                             {
                                 byte[] c = br.ReadBytes(4);
                                 Color color = new Color(c[red] / 255f, c[green] / 255f, c[blue] / 255f);
-                                voxels[xi + yi * matSizeX + zi * matSizeX * matSizeY] = new QubicleCube(xi, yi, (int)(matSizeZ - zi), color, c[3]);
+                                voxels[xi + yi * matSizeX + zi * matSizeX * matSizeY] = new QubicleCube(xi, yi, (int)(matSizeZ - zi - 1), color, c[3]);
                             }
                         }
                     }
@@ -149,9 +149,9 @@ namespace Qubicle.Unite.Editor.Qb
 				uint matSizeY = br.ReadUInt32();
 				uint matSizeZ = br.ReadUInt32();
 
-				uint posX = br.ReadUInt32();
-				uint posY = br.ReadUInt32();
-				uint posZ = br.ReadUInt32();
+				int posX = br.ReadInt32();
+				int posY = br.ReadInt32();
+				int posZ = br.ReadInt32();
 				
 				Vector3 dimensions = new Vector3(matSizeX, matSizeY, matSizeZ);
 				Vector3 position = Vector3.zero;
@@ -298,6 +298,7 @@ namespace Qubicle.Unite.Editor.Qb
                             EditorUtility.DisplayDialog("File is missing the visibility mask data.", "The Qubicle Binary (.qb) file is missing the visibility mask. Re-Export the models from Qubicle-Constructor again using the Qubicle.Unite presets.", "Ok");
                             return;
                         }
+						QubicleQuad.EdgeBleeding = QubiclePreferences.EdgeBleeding;
 						QbMatrix[] matrices = Read(header, binaryReader);
 						for (int i = 0; i < matrices.Length; i++) {
 							matrices[i].Init();
@@ -338,7 +339,7 @@ namespace Qubicle.Unite.Editor.Qb
 							string visualSceneName = matrices[i].Name + "Scene";
 							factory.AddImage(textureName + "-image", textureName, texImagePath);
 
-							EffectFx_COMMON effect = EffectFx_COMMON.GenerateLambert(null, new Type_ColorOrTexture("ambient", 0, 1), new Type_ColorOrTexture(textureName + "-image", "CHANNEL0"), null);
+							EffectFx_COMMON effect = EffectFx_COMMON.GenerateLambert(null, new Type_ColorOrTexture("ambient", 0, 1), new Type_ColorOrTexture(textureName + "-image", "CHANNEL0"), null, null, null, null, null);
 							factory.AddEffect(shaderName + "-fx", shaderName, effect);
 							factory.AddMaterial(materialName, materialName, "#" + shaderName + "-fx");
 

@@ -37,6 +37,7 @@ namespace Qubicle.Unite.Editor.Qef
 
 				QefMatrix matrix = new QefMatrix(objName.Substring(0, objName.LastIndexOf('.')));
 				matrix.MatrixData = data;
+				QubicleQuad.EdgeBleeding = QubiclePreferences.EdgeBleeding;
 				matrix.Init();
 
 				string texPath = "";
@@ -74,7 +75,7 @@ namespace Qubicle.Unite.Editor.Qef
 				string visualSceneName = matrix.Name + "Scene";
 				factory.AddImage(textureName + "-image", textureName, texImagePath);
 
-				EffectFx_COMMON effect = EffectFx_COMMON.GenerateLambert(null, new Type_ColorOrTexture("ambient", 0, 1), new Type_ColorOrTexture(textureName + "-image", "CHANNEL0"), null);
+				EffectFx_COMMON effect = EffectFx_COMMON.GenerateLambert(null, new Type_ColorOrTexture("ambient", 0, 1), new Type_ColorOrTexture(textureName + "-image", "CHANNEL0"), null, null, null, null, null);
 				factory.AddEffect(shaderName + "-fx", shaderName, effect);
 				factory.AddMaterial(materialName, materialName, "#" + shaderName + "-fx");
 

@@ -1,4 +1,7 @@
 namespace DalsaTo.Collada.Document
 {
-    // Imported by the plug-in's scene files; it holds no types.
+    // The plug-in's scene files import this namespace; it holds no public types.
+    internal static class DocumentNamespace
+    {
+    }
 }

@@ -1,0 +1,4 @@
+namespace Qubicle.Unite.Vox
+{
+    // The Scene Builder imports this namespace; it holds no types.
+}
