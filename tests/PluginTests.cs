@@ -78,7 +78,7 @@ public class PluginTests
         Assert.Empty(Directory.GetFiles(project.File("Assets"), "*", SearchOption.AllDirectories));
     }
 
-    const string Qef = "Qubicle Exchange Format\nVersion 0.2\nwww.minddesk.com\n2 1 1\n2\n1 0 0\n0 0.5 1\n0 0 0 0 9\n1 0 0 1 17\n";
+    const string Qef = "QEF\nVersion 0.2\nheader\n2 1 1\n2\n1 0 0\n0 0.5 1\n0 0 0 0 9\n1 0 0 1 17\n";
 
     [Fact]
     public void ImportingAQefWritesItsModelAndTexture()

@@ -6,7 +6,7 @@ using UnityEngine;
 namespace Qubicle.Unite
 {
     /// <summary>
-    /// The matrix of a Qubicle Exchange (.qef) file. Init reads the file's lines: line 4 holds
+    /// The matrix of a .qef voxel model file. Init reads the file's lines: line 4 holds
     /// "sizeX sizeY sizeZ", line 5 the colour count, then one "r g b" line per colour (0 to 1),
     /// then one "x y z colourIndex mask" line per voxel; then it builds the mesh as QbMatrix does.
     /// </summary>
