@@ -29,7 +29,7 @@ public class PluginTests
 
         Assert.False(File.Exists(project.File("Assets/Models/robot.qb")));
         COLLADA body = ReadDae(project.File("Assets/Models/body.dae"));
-        Assert.Equal(10UL, ((Triangles)MeshOf(body).Items[0]).count * 2 / 4);
+        Assert.Equal(20UL, ((Triangles)MeshOf(body).Items[0]).count);
         Assert.Equal(4, MeshOf(body).source.Length);
         Assert.Equal("Materials/body-tex.png", body.Items.OfType<LibraryImages>().Single().image[0].init_from);
         var quads = QuadColours(project.File("Assets/Models/body.dae"), project.File("Assets/Models/Materials/body-tex.png"));

@@ -24,9 +24,7 @@ namespace Qubicle.Unite.Utilities
             }
             texture.Apply();
 
-            string folder = Path.GetDirectoryName(path);
-            if (folder.Length > 0)
-                Directory.CreateDirectory(folder);
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
             File.WriteAllBytes(path, texture.EncodeToPNG());
         }
     }

@@ -21,6 +21,9 @@ namespace Qubicle.Unite
     /// </summary>
     public class QbMatrix
     {
+        // The quad's two triangles, as indices of its four corners.
+        private static readonly int[] QuadTriangles = { 0, 1, 2, 0, 2, 3 };
+
         protected string _name;
         protected QubicleCube[] _voxels;
         protected QbMatrixProps _props = new QbMatrixProps();
@@ -86,9 +89,8 @@ namespace Qubicle.Unite
                     uv[q * 4 + c] = cornerUVs[c];
                     colors[q * 4 + c] = _quads[q].Cube.Color;
                 }
-                int[] corners = { 0, 1, 2, 0, 2, 3 };
                 for (int t = 0; t < 6; t++)
-                    triangles[q * 6 + t] = q * 4 + corners[t];
+                    triangles[q * 6 + t] = q * 4 + QuadTriangles[t];
             }
 
             _mesh = new Mesh();
