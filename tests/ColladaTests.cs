@@ -7,6 +7,7 @@ using System.Xml.Serialization;
 using DalsaTo.Collada;
 using DalsaTo.Collada.Elements;
 using Xunit;
+using static Voxels;
 
 public class ColladaTests
 {
@@ -70,7 +71,7 @@ public class ColladaTests
         Assert.Equal(Node_ItemsElementName.matrix, n.ItemsElementName[0]);
         Assert.Equal("#tri-lib", n.instance_geometry[0].url);
         Assert.Equal("#mat", n.instance_geometry[0].bind_material.technique_common[0].target);
-        Assert.Equal("#scene", doc.scene.instance_visual_scene.url);
+        AssertReferencesResolve(doc);
     }
 
     [Theory]
@@ -88,7 +89,7 @@ public class ColladaTests
         Assert.IsType(expected, effect.technique.Item);
         Assert.Equal(1UL, TrianglesOf(doc).count);
         Assert.Equal("#geo-lib", doc.Items.OfType<LibraryVisualScenes>().Single().visual_scene[0].node[0].instance_geometry[0].url);
-        Assert.NotNull(doc.scene.instance_visual_scene);
+        AssertReferencesResolve(doc);
     }
 
     [Fact]

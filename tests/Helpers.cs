@@ -98,6 +98,15 @@ public static class Voxels
 
     public static Mesh MeshOf(COLLADA doc) => doc.Items.OfType<LibraryGeometries>().Single().geometry[0].mesh;
 
+    /// <summary>Each accessor points at its float_array, and the scene at a visual scene, as "#" + id.</summary>
+    public static void AssertReferencesResolve(COLLADA doc)
+    {
+        Assert.All(doc.Items.OfType<LibraryGeometries>().SelectMany(l => l.geometry).SelectMany(g => g.mesh.source),
+                   s => Assert.Equal("#" + s.float_array.id, s.technique_common.accessor.source));
+        Assert.Single(doc.Items.OfType<LibraryVisualScenes>().Single().visual_scene,
+                      v => !string.IsNullOrEmpty(v.id) && "#" + v.id == doc.scene.instance_visual_scene.url);
+    }
+
     /// <summary>For each quad of a .dae: its vertex colour and the texture's pixel at the centre of its UVs.</summary>
     public static List<(byte[] vertex, byte[] texel)> QuadColours(string daePath, string pngPath)
     {

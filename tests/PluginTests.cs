@@ -31,6 +31,7 @@ public class PluginTests
         COLLADA body = ReadDae(project.File("Assets/Models/body.dae"));
         Assert.Equal(20UL, ((Triangles)MeshOf(body).Items[0]).count);
         Assert.Equal(4, MeshOf(body).source.Length);
+        AssertReferencesResolve(body);
         Assert.Equal("Materials/body-tex.png", body.Items.OfType<LibraryImages>().Single().image[0].init_from);
         var quads = QuadColours(project.File("Assets/Models/body.dae"), project.File("Assets/Models/Materials/body-tex.png"));
         Assert.Equal(10, quads.Count);

@@ -302,9 +302,7 @@ namespace DalsaTo.Collada
 
             collada.Items = new object[] { libImage, libMat, libFx, libGeo, libVis };
 
-            // The instance URL is just "#", which does not resolve to the visual scene built
-            // above, since that scene is created with an empty id.
-            collada.scene = new COLLADAScene(new InstanceWithExtra("", "", "#"));
+            collada.scene = new COLLADAScene(new InstanceWithExtra("", "", "#" + nGeo + "Scene"));
 
             return collada;
         }
@@ -517,7 +515,7 @@ namespace DalsaTo.Collada
             var s = new Source(geoName + "-Normal0", // nodeName
                                 array, // FloatArray
                                 new SourceTechnique_Common(new Accessor(array.count / compCount, // count
-                                                                        geoName + "-Normal0-array", // sourceId
+                                                                        "#" + geoName + "-Normal0-array", // sourceId
                                                                         0, compCount, // offset, stride
                                                                         new Param[] {
                                                                                         new Param("float", "X"),
@@ -534,7 +532,7 @@ namespace DalsaTo.Collada
             var s = new Source(geoName + "-POSITION", // nodeName
                                 array, // FloatArray
                                 new SourceTechnique_Common(new Accessor(array.count / compCount, // count
-                                                                        geoName + "-POSITION-array", // sourceId
+                                                                        "#" + geoName + "-POSITION-array", // sourceId
                                                                         0, compCount, // offset, stride
                                                                         new Param[] {
                                                                                         new Param("float", "X"),
@@ -553,7 +551,7 @@ namespace DalsaTo.Collada
             var s = new Source(geoName + "-UV0", // nodeName
                                 array, // FloatArray
                                 new SourceTechnique_Common(new Accessor(array.count / compCount, // count
-                                                                        geoName + "-UV0-array", // sourceId
+                                                                        "#" + geoName + "-UV0-array", // sourceId
                                                                         0, compCount, // offset, stride
                                                                         new Param[] {
                                                                                         new Param("float", "S"),
@@ -571,7 +569,7 @@ namespace DalsaTo.Collada
             var s = new Source(geoName + "-VERTEX_COLOR0", // nodeName
                                 array, // FloatArray
                                 new SourceTechnique_Common(new Accessor(array.count / compCount, // count
-                                                                        geoName + "-VERTEX_COLOR0-array", // sourceId
+                                                                        "#" + geoName + "-VERTEX_COLOR0-array", // sourceId
                                                                         0, compCount, // offset, stride
                                                                         new Param[] {
                                                                                         new Param("float", "R"),
@@ -596,7 +594,7 @@ namespace DalsaTo.Collada
             geoNode.Items = new object[] { new Matrix("matrix") };
             geoNode.ItemsElementName = new Node_ItemsElementName[] { Node_ItemsElementName.matrix };
 
-            VisualScene scene = new VisualScene("", "", new Node[] { geoNode });
+            VisualScene scene = new VisualScene(geoName + "Scene", geoName + "Scene", new Node[] { geoNode });
 
             LibraryVisualScenes libVisScenes = new LibraryVisualScenes(new VisualScene[] { scene });
 
