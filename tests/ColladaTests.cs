@@ -22,8 +22,7 @@ public class ColladaTests
         try
         {
             COLLADAIO.SaveToFile(document, path);
-            using (var stream = File.OpenRead(path))
-                return (COLLADA)new XmlSerializer(typeof(COLLADA)).Deserialize(stream);
+            return ReadDae(path);
         }
         finally { File.Delete(path); }
     }
