@@ -56,8 +56,6 @@ namespace Qubicle.Unite
             _quads.Clear();
             foreach (QubicleCube cube in _voxels)
             {
-                if (cube.Mask == 0)
-                    continue;
                 for (int side = 0; side < QubicleQuad.SideMasks.Length; side++)
                     if ((cube.Mask & QubicleQuad.SideMasks[side]) != 0)
                         _quads.Add(new QubicleQuad(cube, side));
