@@ -71,6 +71,13 @@ namespace DalsaTo.Collada
 
         public void Begin()
         {
+            // Each document starts with libraries of its own, so a document that End returned
+            // earlier is left as it was.
+            _libGeometries = new LibraryGeometries();
+            _libImages = new LibraryImages();
+            _libMaterials = new LibraryMaterials();
+            _libEffects = new LibraryEffects();
+            _libVisualScenes = new LibraryVisualScenes();
             _collada = new COLLADA();
 
             //insert required asset information
