@@ -3,6 +3,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using System.Xml.Linq;
 using System.Xml.Serialization;
 using DalsaTo.Collada;
 using DalsaTo.Collada.Elements;
@@ -46,7 +47,8 @@ public class ColladaTests
         factory.AddInstanceGeometry(scene, node, "#tri-lib", new[] { "mat" });
         factory.SetSceneInstanceVisualScene("", "", "#scene");
 
-        COLLADA doc = SaveAndLoad(factory.End());
+        COLLADA first = factory.End();
+        COLLADA doc = SaveAndLoad(first);
 
         Assert.Equal("1.4.1", doc.version);
         Assert.Equal(new[] { typeof(LibraryImages), typeof(LibraryMaterials), typeof(LibraryEffects), typeof(LibraryGeometries), typeof(LibraryVisualScenes) },
@@ -71,6 +73,12 @@ public class ColladaTests
         Assert.Equal("#tri-lib", n.instance_geometry[0].url);
         Assert.Equal("#mat", n.instance_geometry[0].bind_material.technique_common[0].target);
         AssertReferencesResolve(doc);
+
+        // A second document from the same factory holds only its own geometry, and the first keeps its one.
+        factory.Begin();
+        factory.AddGeometry("next", "mat", Positions, null, null, null, new[] { 0, 1, 2 });
+        Assert.Equal(new[] { "next" }, factory.End().Items.OfType<LibraryGeometries>().Single().geometry.Select(g => g.name));
+        Assert.Equal(new[] { "tri" }, first.Items.OfType<LibraryGeometries>().Single().geometry.Select(g => g.name));
     }
 
     [Theory]
@@ -128,6 +136,15 @@ public class ColladaTests
             var written = new StringWriter();
             serializer.Serialize(written, Activator.CreateInstance(type));
             Assert.IsType(type, serializer.Deserialize(new StringReader(written.ToString())));
+        }
+
+        // A parameter holds one value: only the one that is set is written.
+        foreach (object param in new object[] { new gles_newparam { float3 = "1 2 3" }, new fx_newparam_common { float3 = "1 2 3" },
+                                                new effectFx_profile_abstractProfile_GLESTechniqueSetparam { float3 = "1 2 3" }, new cg_setparam_simple { float3 = "1 2 3" } })
+        {
+            var written = new StringWriter();
+            new XmlSerializer(param.GetType()).Serialize(written, param);
+            Assert.Equal(new[] { "float3" }, XElement.Parse(written.ToString()).Elements().Select(e => e.Name.LocalName));
         }
     }
 

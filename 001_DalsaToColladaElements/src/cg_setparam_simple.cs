@@ -12,7 +12,11 @@ namespace DalsaTo.Collada.Elements {
         
         private bool boolField;
 
+        private bool boolFieldSpecified;
+
         private bool bool1Field;
+
+        private bool bool1FieldSpecified;
 
         private string bool2Field;
 
@@ -54,7 +58,11 @@ namespace DalsaTo.Collada.Elements {
 
         private float floatField;
 
+        private bool floatFieldSpecified;
+
         private float float1Field;
+
+        private bool float1FieldSpecified;
 
         private string float2Field;
 
@@ -96,7 +104,11 @@ namespace DalsaTo.Collada.Elements {
 
         private int intField;
 
+        private bool intFieldSpecified;
+
         private int int1Field;
+
+        private bool int1FieldSpecified;
 
         private string int2Field;
 
@@ -138,7 +150,11 @@ namespace DalsaTo.Collada.Elements {
 
         private float halfField;
 
+        private bool halfFieldSpecified;
+
         private float half1Field;
+
+        private bool half1FieldSpecified;
 
         private string half2Field;
 
@@ -180,7 +196,11 @@ namespace DalsaTo.Collada.Elements {
 
         private float fixedField;
 
+        private bool fixedFieldSpecified;
+
         private float fixed1Field;
+
+        private bool fixed1FieldSpecified;
 
         private string fixed2Field;
 
@@ -260,6 +280,16 @@ namespace DalsaTo.Collada.Elements {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool boolSpecified {
+            get {
+                return this.boolFieldSpecified;
+            }
+            set {
+                this.boolFieldSpecified = value;
+            }
+        }
+        
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public bool bool1 {
             get {
@@ -267,6 +297,16 @@ namespace DalsaTo.Collada.Elements {
             }
             set {
                 this.bool1Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool bool1Specified {
+            get {
+                return this.bool1FieldSpecified;
+            }
+            set {
+                this.bool1FieldSpecified = value;
             }
         }
 
@@ -470,6 +510,16 @@ namespace DalsaTo.Collada.Elements {
             }
         }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool floatSpecified {
+            get {
+                return this.floatFieldSpecified;
+            }
+            set {
+                this.floatFieldSpecified = value;
+            }
+        }
+
         [System.Xml.Serialization.XmlElementAttribute(Order=23)]
         public float float1 {
             get {
@@ -477,6 +527,16 @@ namespace DalsaTo.Collada.Elements {
             }
             set {
                 this.float1Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool float1Specified {
+            get {
+                return this.float1FieldSpecified;
+            }
+            set {
+                this.float1FieldSpecified = value;
             }
         }
 
@@ -680,6 +740,16 @@ namespace DalsaTo.Collada.Elements {
             }
         }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool intSpecified {
+            get {
+                return this.intFieldSpecified;
+            }
+            set {
+                this.intFieldSpecified = value;
+            }
+        }
+
         [System.Xml.Serialization.XmlElementAttribute(Order=44)]
         public int int1 {
             get {
@@ -687,6 +757,16 @@ namespace DalsaTo.Collada.Elements {
             }
             set {
                 this.int1Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool int1Specified {
+            get {
+                return this.int1FieldSpecified;
+            }
+            set {
+                this.int1FieldSpecified = value;
             }
         }
 
@@ -890,6 +970,16 @@ namespace DalsaTo.Collada.Elements {
             }
         }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool halfSpecified {
+            get {
+                return this.halfFieldSpecified;
+            }
+            set {
+                this.halfFieldSpecified = value;
+            }
+        }
+
         [System.Xml.Serialization.XmlElementAttribute(Order=65)]
         public float half1 {
             get {
@@ -897,6 +987,16 @@ namespace DalsaTo.Collada.Elements {
             }
             set {
                 this.half1Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool half1Specified {
+            get {
+                return this.half1FieldSpecified;
+            }
+            set {
+                this.half1FieldSpecified = value;
             }
         }
 
@@ -1100,6 +1200,16 @@ namespace DalsaTo.Collada.Elements {
             }
         }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool fixedSpecified {
+            get {
+                return this.fixedFieldSpecified;
+            }
+            set {
+                this.fixedFieldSpecified = value;
+            }
+        }
+
         [System.Xml.Serialization.XmlElementAttribute(Order=86)]
         public float fixed1 {
             get {
@@ -1107,6 +1217,16 @@ namespace DalsaTo.Collada.Elements {
             }
             set {
                 this.fixed1Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool fixed1Specified {
+            get {
+                return this.fixed1FieldSpecified;
+            }
+            set {
+                this.fixed1FieldSpecified = value;
             }
         }
 

@@ -12,6 +12,8 @@ namespace DalsaTo.Collada.Elements {
         
         private bool boolField;
         
+        private bool boolFieldSpecified;
+        
         private string bool2Field;
         
         private string bool3Field;
@@ -19,6 +21,8 @@ namespace DalsaTo.Collada.Elements {
         private string bool4Field;
         
         private long intField;
+        
+        private bool intFieldSpecified;
         
         private string int2Field;
         
@@ -28,6 +32,8 @@ namespace DalsaTo.Collada.Elements {
         
         private double floatField;
         
+        private bool floatFieldSpecified;
+        
         private string float2Field;
         
         private string float3Field;
@@ -35,6 +41,8 @@ namespace DalsaTo.Collada.Elements {
         private string float4Field;
         
         private double float1x1Field;
+        
+        private bool float1x1FieldSpecified;
         
         private string float1x2Field;
         
@@ -98,6 +106,16 @@ namespace DalsaTo.Collada.Elements {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool boolSpecified {
+            get {
+                return this.boolFieldSpecified;
+            }
+            set {
+                this.boolFieldSpecified = value;
+            }
+        }
+        
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public string bool2 {
             get {
@@ -135,6 +153,16 @@ namespace DalsaTo.Collada.Elements {
             }
             set {
                 this.intField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool intSpecified {
+            get {
+                return this.intFieldSpecified;
+            }
+            set {
+                this.intFieldSpecified = value;
             }
         }
         
@@ -178,6 +206,16 @@ namespace DalsaTo.Collada.Elements {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool floatSpecified {
+            get {
+                return this.floatFieldSpecified;
+            }
+            set {
+                this.floatFieldSpecified = value;
+            }
+        }
+        
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public string float2 {
             get {
@@ -215,6 +253,16 @@ namespace DalsaTo.Collada.Elements {
             }
             set {
                 this.float1x1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool float1x1Specified {
+            get {
+                return this.float1x1FieldSpecified;
+            }
+            set {
+                this.float1x1FieldSpecified = value;
             }
         }
         

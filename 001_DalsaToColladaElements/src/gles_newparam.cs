@@ -21,6 +21,8 @@ namespace DalsaTo.Collada.Elements {
         
         private bool boolField;
         
+        private bool boolFieldSpecified;
+        
         private string bool2Field;
         
         private string bool3Field;
@@ -28,6 +30,8 @@ namespace DalsaTo.Collada.Elements {
         private string bool4Field;
         
         private long intField;
+        
+        private bool intFieldSpecified;
         
         private string int2Field;
         
@@ -37,6 +41,8 @@ namespace DalsaTo.Collada.Elements {
         
         private double floatField;
         
+        private bool floatFieldSpecified;
+        
         private string float2Field;
         
         private string float3Field;
@@ -44,6 +50,8 @@ namespace DalsaTo.Collada.Elements {
         private string float4Field;
         
         private double float1x1Field;
+        
+        private bool float1x1FieldSpecified;
         
         private string float1x2Field;
         
@@ -137,6 +145,16 @@ namespace DalsaTo.Collada.Elements {
             }
         }
         
+        [XmlIgnore()]
+        public bool boolSpecified {
+            get {
+                return this.boolFieldSpecified;
+            }
+            set {
+                this.boolFieldSpecified = value;
+            }
+        }
+        
         [XmlElement(Order=4)]
         public string bool2 {
             get {
@@ -174,6 +192,16 @@ namespace DalsaTo.Collada.Elements {
             }
             set {
                 this.intField = value;
+            }
+        }
+        
+        [XmlIgnore()]
+        public bool intSpecified {
+            get {
+                return this.intFieldSpecified;
+            }
+            set {
+                this.intFieldSpecified = value;
             }
         }
         
@@ -217,6 +245,16 @@ namespace DalsaTo.Collada.Elements {
             }
         }
         
+        [XmlIgnore()]
+        public bool floatSpecified {
+            get {
+                return this.floatFieldSpecified;
+            }
+            set {
+                this.floatFieldSpecified = value;
+            }
+        }
+        
         [XmlElement(Order=12)]
         public string float2 {
             get {
@@ -254,6 +292,16 @@ namespace DalsaTo.Collada.Elements {
             }
             set {
                 this.float1x1Field = value;
+            }
+        }
+        
+        [XmlIgnore()]
+        public bool float1x1Specified {
+            get {
+                return this.float1x1FieldSpecified;
+            }
+            set {
+                this.float1x1FieldSpecified = value;
             }
         }
         
