@@ -24,8 +24,9 @@ public class PluginTests
     {
         using var project = new Project();
         project.Write("Assets/Models/robot.qb", Qb(false, false, false, 1, Body, Head));
+        project.Write("Assets/Toys/TOY.QB", Qb(false, false, false, 1, Head));
 
-        project.Host("import", "Assets/Models/robot.qb");
+        project.Host("import", "Assets/Models/robot.qb", "import", "Assets/Toys/TOY.QB");
 
         Assert.False(File.Exists(project.File("Assets/Models/robot.qb")));
         COLLADA body = ReadDae(project.File("Assets/Models/body.dae"));
@@ -43,6 +44,7 @@ public class PluginTests
         QsbmData scene = QsbmFormat.ReadQsbm(project.File("Assets/Models/robot.qsbm"));
         Assert.Equal(new Float3(-2, 0, -1), scene.Elements["body"]);
         Assert.Equal(new Float3(0, 1, 0), scene.Elements["head"]);
+        Assert.Equal(new[] { "Materials", "TOY.qsbm", "head.dae" }, Directory.GetFileSystemEntries(project.File("Assets/Toys")).Select(Path.GetFileName).Order(StringComparer.Ordinal));
     }
 
     [Theory]
@@ -76,7 +78,7 @@ public class PluginTests
         string output = project.Host("import", "Assets/robot.qb");
 
         Assert.Contains("Dialog: File is missing the visibility mask data.", output);
-        Assert.Empty(Directory.GetFiles(project.File("Assets"), "*", SearchOption.AllDirectories));
+        Assert.Equal(new[] { project.File("Assets/robot.qb") }, Directory.GetFiles(project.File("Assets"), "*", SearchOption.AllDirectories));
     }
 
     const string Qef = "QEF\nVersion 0.2\nheader\n2 1 1\n2\n1 0 0\n0 0.5 1\n0 0 0 0 9\n1 0 0 1 17\n";

@@ -52,7 +52,7 @@ namespace Qubicle.Unite.Editor.Qb
             for (int i = 0; i < matData.Length; i++)
             {
                 DateTime now = DateTime.Now;
-                string name = "Imported_" + now.Year.ToString("0000") + now.Month.ToString("00") + now.Day.ToString("00") + "_" + now.Hour.ToString("00") + now.Minute.ToString("00") + now.Second.ToString("00") + now.Millisecond;
+                string name = "Imported_" + now.Year.ToString("0000") + now.Month.ToString("00") + now.Day.ToString("00") + "_" + now.Hour.ToString("00") + now.Minute.ToString("00") + now.Second.ToString("00") + now.Millisecond + "_" + i;
 
                 byte namelen = br.ReadByte();
                 if (namelen > 0)
@@ -133,7 +133,7 @@ namespace Qubicle.Unite.Editor.Qb
             for (int i = 0; i < matData.Length; i++)
 			{
                 DateTime now = DateTime.Now;
-                string name = "Imported_" + now.Year.ToString("0000") + now.Month.ToString("00") + now.Day.ToString("00") + "_" + now.Hour.ToString("00") + now.Minute.ToString("00") + now.Second.ToString("00") + now.Millisecond;
+                string name = "Imported_" + now.Year.ToString("0000") + now.Month.ToString("00") + now.Day.ToString("00") + "_" + now.Hour.ToString("00") + now.Minute.ToString("00") + now.Second.ToString("00") + now.Millisecond + "_" + i;
 
                 byte namelen = br.ReadByte();
                 if (namelen > 0)
@@ -270,7 +270,7 @@ namespace Qubicle.Unite.Editor.Qb
             return matData;
         }
 
-		public static void AssetToCollada(string assetPath) {
+		public static bool AssetToCollada(string assetPath) {
 			FileInfo fileInfo = new FileInfo(assetPath);
 			if (fileInfo.Exists) {
                 string qbAssetName = "";
@@ -296,7 +296,7 @@ namespace Qubicle.Unite.Editor.Qb
                         };
                         if(header.EncodedVisibilityMask == 0) {
                             EditorUtility.DisplayDialog("File is missing the visibility mask data.", "The Qubicle Binary (.qb) file is missing the visibility mask. Re-Export the models from Qubicle-Constructor again using the Qubicle.Unite presets.", "Ok");
-                            return;
+                            return false;
                         }
 						QubicleQuad.EdgeBleeding = QubiclePreferences.EdgeBleeding;
 						QbMatrix[] matrices = Read(header, binaryReader);
@@ -362,8 +362,9 @@ namespace Qubicle.Unite.Editor.Qb
 
 							COLLADAIO.SaveToFile(factory.End(), colladaPath);
 						}
-						string metadataPath = assetPath + qbAssetName.Replace(".qb", ".qsbm");
+						string metadataPath = assetPath + Path.ChangeExtension(qbAssetName, ".qsbm");
 						QsbmExporter.ExportQsbm(metadataPath, ref matrices);
+						return true;
 					}
 					catch (Exception e) {
 						DebugUtil.Log(e.Message);
@@ -399,8 +400,9 @@ namespace Qubicle.Unite.Editor.Qb
 			});
 
 			foreach (string assetPath in paths) {
-				QbFormat.AssetToCollada(assetPath);
-				AssetDatabase.DeleteAsset(assetPath);
+				if (QbFormat.AssetToCollada(assetPath)) {
+					AssetDatabase.DeleteAsset(assetPath);
+				}
 				AssetDatabase.Refresh();
 			}
             EditorUtility.UnloadUnusedAssets();
