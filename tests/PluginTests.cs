@@ -88,10 +88,12 @@ public class PluginTests
     {
         using var project = new Project();
         project.Write("Assets/Props/crate.qef", Qef);
+        project.Write("Assets/Props/BARREL.QEF", Qef);
 
-        project.Host("import", "Assets/Props/crate.qef");
+        project.Host("import", "Assets/Props/crate.qef", "import", "Assets/Props/BARREL.QEF");
 
         Assert.False(File.Exists(project.File("Assets/Props/crate.qef")));
+        Assert.Equal(new[] { "BARREL-tex.png", "crate-tex.png" }, Directory.GetFiles(project.File("Assets/Props/Materials")).Select(Path.GetFileName).Order(StringComparer.Ordinal));
         var quads = QuadColours(project.File("Assets/Props/crate.dae"), project.File("Assets/Props/Materials/crate-tex.png"));
         Assert.Equal(new[] { (byte)255, (byte)0, (byte)0 }, quads[0].vertex);
         Assert.Equal(new[] { (byte)0, (byte)128, (byte)255 }, quads[1].vertex);

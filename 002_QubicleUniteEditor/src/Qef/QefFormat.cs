@@ -46,7 +46,7 @@ namespace Qubicle.Unite.Editor.Qef
 				} else {
 					texPath = assetPath.Substring(0, assetPath.LastIndexOf(Path.AltDirectorySeparatorChar) + 1) + @"Materials" + Path.AltDirectorySeparatorChar;
 				}
-				texPath = texPath + objName.Replace(".qef", "-tex.png");
+				texPath = texPath + matrix.Name + "-tex.png";
 
 				int _texelSize = QubiclePreferences.TexelSize;
 				if (matrix.MinTextureWidth * _texelSize >= 8192) {
