@@ -151,14 +151,18 @@ public class PluginTests
             var data = new QsbmData(path);
             data.Add(-2.5f, 0, 3, "body");
             data.Add(new Float3(1, 2, 3), "head");
+            data.Add(0.125f, 1234.5f, -3, "left arm");
+            data.Add(4, 5, 6, "left leg");
             data.WriteQsbm();
 
             string[] lines = File.ReadAllLines(path);
-            Assert.Equal(new[] { "QSBM Qubicle.Unite Scene Builder Metadata", "1.0", "2" }, lines.Take(3));
+            Assert.Equal(new[] { "QSBM Qubicle.Unite Scene Builder Metadata", "1.0", "4" }, lines.Take(3));
             Assert.EndsWith(" body", lines[3]);
             QsbmData read = QsbmFormat.ReadQsbm(path);
             Assert.Equal(new Float3(-2.5f, 0, 3), read.Elements["body"]);
             Assert.Equal(new Float3(1, 2, 3), read.Elements["head"]);
+            Assert.Equal(new Float3(0.125f, 1234.5f, -3), read.Elements["left arm"]);
+            Assert.Equal(new Float3(4, 5, 6), read.Elements["left leg"]);
 
             File.WriteAllLines(path, lines.Take(4));
             Assert.ThrowsAny<Exception>(() => QsbmFormat.ReadQsbm(path));

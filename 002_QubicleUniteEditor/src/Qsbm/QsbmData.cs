@@ -57,7 +57,7 @@ namespace Qubicle.Unite.Editor.Qsbm
                 sw.WriteLine(_elements.Count);
 
                 foreach (string element in _elements.Keys)
-                    sw.WriteLine(string.Format("{0:N} {1:N} {2:N} {3}", _elements[element].X, _elements[element].Y, _elements[element].Z, element));
+                    sw.WriteLine(string.Format("{0:R} {1:R} {2:R} {3}", _elements[element].X, _elements[element].Y, _elements[element].Z, element));
 
                 sw.Flush();
             }
@@ -89,8 +89,8 @@ namespace Qubicle.Unite.Editor.Qsbm
                     for(int i = 0; i < qh.SceneElements; i++)
                     {
                         // Empty entries are dropped, so several spaces between fields still give
-                        // four parts.
-                        string[] v = sr.ReadLine().Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                        // four parts; the fourth, the name, keeps any spaces of its own.
+                        string[] v = sr.ReadLine().Split(new char[] { ' ' }, 4, StringSplitOptions.RemoveEmptyEntries);
                         // The element count comes from the header; fewer lines than that makes
                         // ReadLine return null and this throws.
                         _elements.Add(v[3], new Float3(float.Parse(v[0]), float.Parse(v[1]), float.Parse(v[2])));
