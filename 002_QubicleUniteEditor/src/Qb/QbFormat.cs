@@ -182,26 +182,26 @@ namespace Qubicle.Unite.Editor.Qb
 
                                 for (UInt32 n = 0; n < cnt; n++)
                                 {
-									yI = index % matSizeX;
-									xI = index / matSizeX;
+									xI = index % matSizeX;
+									yI = index / matSizeX;
 									index++;
-									int xyzI = (int)(yI + xI * matSizeX + (matSizeZ - zI) * matSizeX * matSizeY);
+									int xyzI = (int)(xI + yI * matSizeX + (matSizeZ - zI) * matSizeX * matSizeY);
 									if (xyzI < voxels.Length && xyzI >= 0) {
-										voxels[xyzI] = new QubicleCube((int)yI, (int)xI, (int)zI - 1, clr, _clr[3]);
+										voxels[xyzI] = new QubicleCube((int)xI, (int)yI, (int)zI - 1, clr, _clr[3]);
 									}
                                 }
                             }
                             else
                             {
-								yI = index % matSizeX;
-								xI = index / matSizeX;
+								xI = index % matSizeX;
+								yI = index / matSizeX;
 								index++;
                                 byte[] _clr = BitConverter.GetBytes(next);
                                 Color clr = new Color(_clr[red] / 255f, _clr[green] / 255f, _clr[blue] / 255f);
-								int xyzI = (int)(yI + xI * matSizeX + (matSizeZ - zI) * matSizeX * matSizeY);
+								int xyzI = (int)(xI + yI * matSizeX + (matSizeZ - zI) * matSizeX * matSizeY);
 								if (xyzI < voxels.Length) {
 									if(xyzI >= 0) {
-										voxels[xyzI] = new QubicleCube((int)yI, (int)xI, (int)zI - 1, clr, _clr[3]);
+										voxels[xyzI] = new QubicleCube((int)xI, (int)yI, (int)zI - 1, clr, _clr[3]);
 									}
 								}
 							}
@@ -233,26 +233,26 @@ namespace Qubicle.Unite.Editor.Qb
 
 								for (UInt32 n = 0; n < cnt; n++)
 								{
-									yI = index % matSizeX;
-									xI = index / matSizeX;
+									xI = index % matSizeX;
+									yI = index / matSizeX;
 									index++;
-									int xyzI = (int)(yI + xI * matSizeX + (matSizeZ - zI) * matSizeX * matSizeY);
+									int xyzI = (int)(xI + yI * matSizeX + (matSizeZ - zI) * matSizeX * matSizeY);
 									if (xyzI < voxels.Length && xyzI >= 0) {
-										voxels[xyzI] = new QubicleCube((int)yI, (int)xI, (int)(matSizeZ - zI), clr, _clr[3]);
+										voxels[xyzI] = new QubicleCube((int)xI, (int)yI, (int)(matSizeZ - zI), clr, _clr[3]);
 									}
 								}
 							}
 							else
 							{
-								yI = index % matSizeX;
-								xI = index / matSizeX;
+								xI = index % matSizeX;
+								yI = index / matSizeX;
 								index++;
 								byte[] _clr = BitConverter.GetBytes(next);
 								Color clr = new Color(_clr[red] / 255f, _clr[green] / 255f, _clr[blue] / 255f);
-								int xyzI = (int)(yI + xI * matSizeX + (matSizeZ - zI) * matSizeX * matSizeY);
+								int xyzI = (int)(xI + yI * matSizeX + (matSizeZ - zI) * matSizeX * matSizeY);
 								if (xyzI < voxels.Length) {
 									if(xyzI >= 0) {
-										voxels[xyzI] = new QubicleCube((int)yI, (int)xI, (int)(matSizeZ - zI), clr, _clr[3]);
+										voxels[xyzI] = new QubicleCube((int)xI, (int)yI, (int)(matSizeZ - zI), clr, _clr[3]);
 									}
 								}
 							}
