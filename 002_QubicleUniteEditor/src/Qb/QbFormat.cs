@@ -14,7 +14,7 @@ using DalsaTo.Collada.Elements;
 namespace Qubicle.Unite.Editor.Qb
 {
     /// <summary>
-    /// A this class acts as the Editor component for Qubicle Binary (QB) format.
+    /// This class acts as the Editor component for Qubicle Binary (QB) format.
     /// </summary>
     public sealed class QbFormat
     {
@@ -96,7 +96,7 @@ namespace Qubicle.Unite.Editor.Qb
                 }
                 else
                 {
-                    position = new Vector3(posX, posY, posZ + matSizeZ); ;
+                    position = new Vector3(posX, posY, posZ + matSizeZ);
 
                     for (int zi = 0; zi < matSizeZ; zi++)
                     {
@@ -210,7 +210,7 @@ namespace Qubicle.Unite.Editor.Qb
                 }
                 else
                 {
-                    position = new Vector3(posX, posY, posZ + matSizeZ); ;
+                    position = new Vector3(posX, posY, posZ + matSizeZ);
 
 					uint index = 0;
 					uint next = 0;

@@ -14,7 +14,7 @@ using DalsaTo.Collada.Elements;
 namespace Qubicle.Unite.Editor.Qef
 {
     /// <summary>
-    /// A this class acts as the Editor component for Qubicle Exchange (QEF) format.
+    /// This class acts as the Editor component for Qubicle Exchange (QEF) format.
     /// </summary>
     public sealed class QefFormat
     {
