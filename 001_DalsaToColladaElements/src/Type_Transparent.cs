@@ -24,7 +24,7 @@ namespace DalsaTo.Collada.Elements
 
         public Type_Transparent(Type_ColorOrTexture_Color item) : base(item)
         {
-            this.opaqueField = this.opaque;
+            this.opaqueField = fx_opaque_enum.A_ONE;
         }
 
         [XmlAttribute, DefaultValue(fx_opaque_enum.A_ONE)]
